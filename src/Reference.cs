@@ -1,4 +1,30 @@
 namespace ArduinoSerial.ServiceReference1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="ServiceReference1.IoTServiceSoap")]
+    public interface IoTServiceSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/InsertCommand", ReplyAction="*")]
+        ArduinoSerial.ServiceReference1.InsertCommandResponse InsertCommand(ArduinoSerial.ServiceReference1.InsertCommandRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CommandToExecute", ReplyAction="*")]
+        ArduinoSerial.ServiceReference1.CommandToExecuteResponse CommandToExecute(ArduinoSerial.ServiceReference1.CommandToExecuteRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/InsertNotification", ReplyAction="*")]
+        ArduinoSerial.ServiceReference1.InsertNotificationResponse InsertNotification(ArduinoSerial.ServiceReference1.InsertNotificationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/FetchNotification", ReplyAction="*")]
+        ArduinoSerial.ServiceReference1.FetchNotificationResponse FetchNotification(ArduinoSerial.ServiceReference1.FetchNotificationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateCommandStatus", ReplyAction="*")]
+        ArduinoSerial.ServiceReference1.UpdateCommandStatusResponse UpdateCommandStatus(ArduinoSerial.ServiceReference1.UpdateCommandStatusRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DeleteCommand", ReplyAction="*")]
+        ArduinoSerial.ServiceReference1.DeleteCommandResponse DeleteCommand(ArduinoSerial.ServiceReference1.DeleteCommandRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DeleteNotification", ReplyAction="*")]
+        ArduinoSerial.ServiceReference1.DeleteNotificationResponse DeleteNotification(ArduinoSerial.ServiceReference1.DeleteNotificationRequest request);
+    }
+    
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -108,6 +134,78 @@ namespace ArduinoSerial.ServiceReference1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CommandToExecuteRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string projId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string toDevice;
+        
+        public CommandToExecuteRequestBody() {
+        }
+        
+        public CommandToExecuteRequestBody(string projId, string toDevice) {
+            this.projId = projId;
+            this.toDevice = toDevice;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CommandToExecuteResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CommandToExecuteResponse", Namespace="http://tempuri.org/", Order=0)]
+        public ArduinoSerial.ServiceReference1.CommandToExecuteResponseBody Body;
+        
+        public CommandToExecuteResponse() {
+        }
+        
+        public CommandToExecuteResponse(ArduinoSerial.ServiceReference1.CommandToExecuteResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CommandToExecuteResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string CommandToExecuteResult;
+        
+        public CommandToExecuteResponseBody() {
+        }
+        
+        public CommandToExecuteResponseBody(string CommandToExecuteResult) {
+            this.CommandToExecuteResult = CommandToExecuteResult;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class InsertNotificationRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="InsertNotification", Namespace="http://tempuri.org/", Order=0)]
+        public ArduinoSerial.ServiceReference1.InsertNotificationRequestBody Body;
+        
+        public InsertNotificationRequest() {
+        }
+        
+        public InsertNotificationRequest(ArduinoSerial.ServiceReference1.InsertNotificationRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class InsertNotificationRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -150,6 +248,23 @@ namespace ArduinoSerial.ServiceReference1 {
         }
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class InsertNotificationResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int InsertNotificationResult;
+        
+        public InsertNotificationResponseBody() {
+        }
+        
+        public InsertNotificationResponseBody(int InsertNotificationResult) {
+            this.InsertNotificationResult = InsertNotificationResult;
+        }
+    }
+    
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -209,6 +324,65 @@ namespace ArduinoSerial.ServiceReference1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class FetchNotificationResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FetchNotificationResponse", Namespace="http://tempuri.org/", Order=0)]
+        public ArduinoSerial.ServiceReference1.FetchNotificationResponseBody Body;
+        
+        public FetchNotificationResponse() {
+        }
+        
+        public FetchNotificationResponse(ArduinoSerial.ServiceReference1.FetchNotificationResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class UpdateCommandStatusRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateCommandStatus", Namespace="http://tempuri.org/", Order=0)]
+        public ArduinoSerial.ServiceReference1.UpdateCommandStatusRequestBody Body;
+        
+        public UpdateCommandStatusRequest() {
+        }
+        
+        public UpdateCommandStatusRequest(ArduinoSerial.ServiceReference1.UpdateCommandStatusRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class UpdateCommandStatusRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string projId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string toDevice;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string commandStatus;
+        
+        public UpdateCommandStatusRequestBody() {
+        }
+        
+        public UpdateCommandStatusRequestBody(string projId, string toDevice, string commandStatus) {
+            this.projId = projId;
+            this.toDevice = toDevice;
+            this.commandStatus = commandStatus;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class UpdateCommandStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateCommandStatusResponse", Namespace="http://tempuri.org/", Order=0)]
@@ -219,6 +393,23 @@ namespace ArduinoSerial.ServiceReference1 {
         
         public UpdateCommandStatusResponse(ArduinoSerial.ServiceReference1.UpdateCommandStatusResponseBody Body) {
             this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class UpdateCommandStatusResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int UpdateCommandStatusResult;
+        
+        public UpdateCommandStatusResponseBody() {
+        }
+        
+        public UpdateCommandStatusResponseBody(int UpdateCommandStatusResult) {
+            this.UpdateCommandStatusResult = UpdateCommandStatusResult;
         }
     }
     
@@ -239,6 +430,27 @@ namespace ArduinoSerial.ServiceReference1 {
         }
     }
     
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DeleteCommandRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string projId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string toDevice;
+        
+        public DeleteCommandRequestBody() {
+        }
+        
+        public DeleteCommandRequestBody(string projId, string toDevice) {
+            this.projId = projId;
+            this.toDevice = toDevice;
+        }
+    }
+    
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -256,6 +468,23 @@ namespace ArduinoSerial.ServiceReference1 {
         }
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DeleteCommandResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int DeleteCommandResult;
+        
+        public DeleteCommandResponseBody() {
+        }
+        
+        public DeleteCommandResponseBody(int DeleteCommandResult) {
+            this.DeleteCommandResult = DeleteCommandResult;
+        }
+    }
+    
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
