@@ -21,9 +21,6 @@ namespace ArduinoSerial.Tests {
         
         private static readonly DateTime Now = new DateTime(2026, 12, 13, 12, 0, 0);
         
-        public IoTServiceSoapClientTests(StandInHost host) {
-        }
-        
         public void Dispose() {
             client.Abort();
         }

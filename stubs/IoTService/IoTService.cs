@@ -11,8 +11,6 @@ namespace IoTServiceStub {
     [ServiceBehavior(InstanceContextMode=InstanceContextMode.Single)]
     public class IoTService : IoTServiceSoap {
         
-        public const string DefaultAddress = "http://localhost:8080/IoTService.asmx";
-        
         private readonly List<InsertCommandRequestBody> commands = new List<InsertCommandRequestBody>();
         
         private readonly List<InsertNotificationRequestBody> notifications = new List<InsertNotificationRequestBody>();
@@ -25,7 +23,7 @@ namespace IoTServiceStub {
         }
         
         public static void Main(string[] args) {
-            string address = args.Length > 0 ? args[0] : DefaultAddress;
+            string address = args.Length > 0 ? args[0] : "http://localhost:8080/IoTService.asmx";
             Start(address);
             Console.WriteLine("IoTService stand-in listening on " + address);
             System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
